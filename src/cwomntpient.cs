@@ -34,9 +34,7 @@ public class cwomntpient : IILBO, IContext, IIlboCallOut
 		} 
 		catch (Exception crExp)
 		{
-			// The doubled "+" applies a unary plus to nInstance. It still compiles and formats the
-			// number the same way.
-			FillMessageObject("ep_ui_prf" + " : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " +  + nInstance + ")","ILBO0005",crExp.Message);
+			FillMessageObject("ep_ui_prf" + " : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")","ILBO0005",crExp.Message);
 			throw new Exception(crExp.Message, crExp);
 		}
 	}
@@ -49,7 +47,7 @@ public class cwomntpient : IILBO, IContext, IIlboCallOut
 		} 
 		catch (Exception crExp)
 		{
-			FillMessageObject("ep_ui_prf" + " : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " +  + nInstance + ", sValue = \"" + sValue + "\")","ILBO0007",crExp.Message);
+			FillMessageObject("ep_ui_prf" + " : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")","ILBO0007",crExp.Message);
 			throw new Exception(crExp.Message, crExp);
 		}
 	}
