@@ -41,11 +41,9 @@ namespace App.ScreenLogic
  /// </summary>
  public System.String GetDataItem(System.String sLinkID, System.String sDataItemName, System.Int64 nInstance) 
     { 
-        // This is the default value handed back when the hook supplies nothing.
-        string sDataValue = "";
         try
         {
-        return sDataValue;
+        return "";
         }
         catch(Exception ex)
         {

@@ -38,9 +38,8 @@ namespace App.ScreenLogic
 		/// </summary>
 		public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
 		{
-			string sDataItemValue = "";
 			try {
-				return sDataItemValue;
+				return "";
              } 
 
 			catch(Exception ex) {
@@ -122,13 +121,9 @@ namespace App.ScreenLogic
 		/// </summary>
 		public long GetDataItemInstances(string sLinkID, string sDataItemName)
 		{
-			long nInstances;
 			try {
 
-				 // The assignment sits inside the try. Because the catch always throws, the
-				 // compiler never sees nInstances read unassigned.
-				 nInstances = 1;
-				return nInstances;
+				return 1;
             } 
 			catch(Exception ex) {
 				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID +  "\", sDataItemName = \"" + sDataItemName +  "\")", "ILBO0006", ex.Message);
@@ -235,10 +230,8 @@ namespace App.ScreenLogic
 		/// </summary>
 		public string GetDisplayURL(string sTabName)
 		{
-			string sDispURL = "";
-
 			try {
-				return sDispURL;
+				return "";
              } 
 
 			catch(Exception ex) {
@@ -746,11 +739,9 @@ namespace App.ScreenLogic
 
                      }
 
-                     // Declared after the try/catch. The catch always throws, so this line is
+                     // After the try/catch. The catch always throws, so this return is
                      // reached only when the try completes.
-                     string sDataItemValue = "";
-
-                     return sDataItemValue;
+                     return "";
 
               }
 
@@ -774,9 +765,7 @@ namespace App.ScreenLogic
 
                      }
 
-                     string sDataItemValue = "";
-
-                     return sDataItemValue;
+                     return "";
 
               }
 
@@ -803,9 +792,7 @@ namespace App.ScreenLogic
 
                      }
 
-                     string sDataItemValue = "";
-
-                     return sDataItemValue;
+                     return "";
 
               }
 
@@ -821,9 +808,7 @@ namespace App.ScreenLogic
 
                      {
 
-                           long nInstances = 1;
-
-                           return nInstances;
+                           return 1;
 
                      }
 
@@ -849,9 +834,7 @@ namespace App.ScreenLogic
 
                      {
 
-                           long nInstances = 1;
-
-                           return nInstances;
+                           return 1;
 
                      }
 
@@ -875,9 +858,7 @@ namespace App.ScreenLogic
 
                      {
 
-                           long nInstances = 1;
-
-                           return nInstances;
+                           return 1;
 
                      }
 
@@ -1837,20 +1818,17 @@ namespace App.ScreenLogic
               }
 
               /// <summary>
-              /// The GetDisplayURL hooks always return an empty string. The variable is declared
-              /// before the try, so the catch could see it.
+              /// The GetDisplayURL hooks always return an empty string.
               /// </summary>
               public string GetDisplayURL_Start(ref string sTabName)
 
               {
 
-                     string sDispURL = "";
-
                      try
 
                      {
 
-                           return sDispURL;
+                           return "";
 
                      }
 
@@ -1870,13 +1848,11 @@ namespace App.ScreenLogic
 
               {
 
-                     string sDispURL = "";
-
                      try
 
                      {
 
-                           return sDispURL;
+                           return "";
 
                      }
 
@@ -1896,13 +1872,11 @@ namespace App.ScreenLogic
 
               {
 
-                     string sDispURL = "";
-
                      try
 
                      {
 
-                           return sDispURL;
+                           return "";
 
                      }
 
