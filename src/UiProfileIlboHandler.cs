@@ -28,7 +28,7 @@ namespace App.ScreenLogic
 				// The control ID is embedded in quotes so the message shows exactly which lookup
 				// was requested, including an empty ID.
 				FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID +  "\")", "ILBO0004", ex.Message);
-				throw new Exception(ex.Message + "", ex);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 	
@@ -46,7 +46,7 @@ namespace App.ScreenLogic
 				// nInstance is concatenated as a number without quotes. Only string arguments are
 				// quoted in these messages.
 				FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID +  "\", sDataItemName = \"" + sDataItemName +  "\", nInstance = " + nInstance +  ")", "ILBO0005", ex.Message);
-				throw new Exception(ex.Message + "", ex);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 
@@ -62,7 +62,7 @@ namespace App.ScreenLogic
 				// The written value is copied into the message text, so whatever is stored in
 				// sValue ends up in the session message list when this path fails.
 				FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID +  "\", sDataItemName = \"" + sDataItemName +  "\", nInstance = " + nInstance +  ", sValue = \"" + sValue +  "\")", "ILBO0007", ex.Message);
-				throw new Exception(ex.Message + "", ex);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		/// <summary>
@@ -78,7 +78,7 @@ namespace App.ScreenLogic
 				// Building this text reads nodeScreenInfo.OuterXml, so the message contains the
 				// whole screen XML node.
 				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml +  "\")", "ILBO0010", ex.Message);
-				throw new Exception(ex.Message + "", ex);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 
@@ -92,7 +92,7 @@ namespace App.ScreenLogic
             } 
 			catch(Exception ex) {
 				FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable +  "\")", "ILBO0008", ex.Message);
-				throw new Exception(ex.Message + "", ex);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 
@@ -111,7 +111,7 @@ namespace App.ScreenLogic
             } 
 			catch(Exception ex) {
                 FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
-				throw new Exception(ex.Message + "", ex);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 
@@ -127,7 +127,7 @@ namespace App.ScreenLogic
             } 
 			catch(Exception ex) {
 				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID +  "\", sDataItemName = \"" + sDataItemName +  "\")", "ILBO0006", ex.Message);
-				throw new Exception(ex.Message + "", ex);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		
@@ -146,7 +146,7 @@ namespace App.ScreenLogic
 				// Each PreProcess stage has its own code: 1 uses ILBO0011, 2 uses ILBO0012 and 3
 				// uses ILBO0013.
 				FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", ex.Message);
-				throw new Exception(ex.Message + "", ex);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 
@@ -158,7 +158,7 @@ namespace App.ScreenLogic
 
 			catch(Exception ex) {
 				FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", ex.Message);
-				throw new Exception(ex.Message + "", ex);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		public bool PreProcess3()
@@ -169,7 +169,7 @@ namespace App.ScreenLogic
 
 			catch(Exception ex) {
 				FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", ex.Message);
-				throw new Exception(ex.Message + "", ex);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 
@@ -186,7 +186,7 @@ namespace App.ScreenLogic
 				// ResetControls shares code ILBO0002 with the ResetControls_Start, _End and
 				// _ErrHdlr hooks below.
 				FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", ex.Message);
-				throw new Exception(ex.Message + "", ex);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		
@@ -203,7 +203,7 @@ namespace App.ScreenLogic
 
 			catch(Exception ex) {
 				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml +  "\")", "ILBO0016", ex.Message);
-				throw new Exception(ex.Message + "", ex);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 
@@ -221,7 +221,7 @@ namespace App.ScreenLogic
 				// The task name appears between the tab name and the XML so that a logged failure
 				// identifies which task was being filled.
 				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName +  "\", sTaskName = \"" + sTaskName +  "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml +  "\" )", "ILBO0017", ex.Message);
-				throw new Exception(ex.Message + "", ex);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 
@@ -236,7 +236,7 @@ namespace App.ScreenLogic
 
 			catch(Exception ex) {
 				FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName +  "\")", "ILBO0018", ex.Message);
-				throw new Exception(ex.Message + "", ex);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 		/// <summary>
@@ -252,7 +252,7 @@ namespace App.ScreenLogic
 				// sContextValue is an object concatenated without quotes, so its ToString() output
 				// goes into the message. A null value contributes an empty string.
 				FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName +  "\", sContextValue = " + sContextValue +  ")", "ILBO0015", ex.Message);
-				throw new Exception(ex.Message + "", ex);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 
@@ -269,7 +269,7 @@ namespace App.ScreenLogic
 
 			catch(Exception ex) {
 				FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName +  "\")", "ILBO0014", ex.Message);
-				throw new Exception(ex.Message + "", ex);
+				throw new Exception(ex.Message, ex);
 			}
 		}
 
@@ -295,7 +295,7 @@ namespace App.ScreenLogic
 
                            // This wraps the exception the same way the other hooks do, keeping the
                            // original as InnerException.
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -323,7 +323,7 @@ namespace App.ScreenLogic
 
                      {
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -349,7 +349,7 @@ namespace App.ScreenLogic
 
                      {
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -375,7 +375,7 @@ namespace App.ScreenLogic
 
                      {
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -406,7 +406,7 @@ namespace App.ScreenLogic
                            // End and ErrHdlr failures are logged identically.
                            FillMessageObject("cwomntpiroadl : InitializeControls()", "ILBO0001", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -428,7 +428,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : InitializeControls()", "ILBO0001", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -456,7 +456,7 @@ namespace App.ScreenLogic
                            // handler, not the incoming exx.
                            FillMessageObject("cwomntpiroadl : InitializeControls()", "ILBO0001", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -481,7 +481,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : ResetControls()", "ILBO0002", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -503,7 +503,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : ResetControls()", "ILBO0002", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -528,7 +528,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : ResetControls()", "ILBO0002", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -553,7 +553,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : AddViewInfo()", "ILBO0003", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -579,7 +579,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : AddViewInfo()", "ILBO0003", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -604,7 +604,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : AddViewInfo()", "ILBO0003", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -629,7 +629,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : AddViewInfo()", "ILBO0003", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -658,7 +658,7 @@ namespace App.ScreenLogic
                            // holds at the moment of failure.
                            FillMessageObject("cwomntpiroadl : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -682,7 +682,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : GetControl(sControlID = \"" + sControlID +  "\")", "ILBO0004", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -709,7 +709,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : GetControl(sControlID = \"" + sControlID +  "\")", "ILBO0004", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -735,7 +735,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : GetDataItem(sLinkID = \"" + sLinkID +  "\", sDataItemName = \"" + sDataItemName +  "\", nInstance = " + nInstance +  ")", "ILBO0005", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -761,7 +761,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : GetDataItem(sLinkID = \"" + sLinkID +  "\", sDataItemName = \"" + sDataItemName +  "\", nInstance = " + nInstance +  ")", "ILBO0005", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -788,7 +788,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : GetDataItem(sLinkID = \"" + sLinkID +  "\", sDataItemName = \"" + sDataItemName +  "\", nInstance = " + nInstance +  ")", "ILBO0005", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -820,7 +820,7 @@ namespace App.ScreenLogic
                            // method.
                            FillMessageObject("cwomntpiroadl : GetDataItemInstances(sLinkID = \"" + sLinkID +  "\", sDataItemName = \"" + sDataItemName +  "\")", "ILBO0006", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -844,7 +844,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : GetDataItemInstances(sLinkID = \"" + sLinkID +  "\", sDataItemName = \"" + sDataItemName +  "\")", "ILBO0006", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -868,7 +868,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : GetDataItemInstances(sLinkID = \"" + sLinkID +  "\", sDataItemName = \"" + sDataItemName +  "\")", "ILBO0006", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -894,7 +894,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : SetDataItem(sLinkID = \"" + sLinkID +  "\", sDataItemName = \"" + sDataItemName +  "\", nInstance = " + nInstance +  ", sValue = \"" + sValue +  "\")", "ILBO0007", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -916,7 +916,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : SetDataItem(sLinkID = \"" + sLinkID +  "\", sDataItemName = \"" + sDataItemName +  "\", nInstance = " + nInstance +  ", sValue = \"" + sValue +  "\")", "ILBO0007", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -942,7 +942,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : SetDataItem(sLinkID = \"" + sLinkID +  "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance +  ", sValue = \"" + sValue +  "\")", "ILBO0007", exc.Message);
 
-                           throw new Exception(exc.Message + "", exc);
+                           throw new Exception(exc.Message, exc);
 
                      }
 
@@ -970,7 +970,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : GetVariable(sVariable = \"" + sVariable +  "\")", "ILBO0008", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -1180,7 +1180,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml +  "\")", "ILBO0010", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -1206,7 +1206,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml +  "\")", "ILBO0010", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -1228,7 +1228,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml +  "\")", "ILBO0010", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -1253,7 +1253,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : UpdateScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml +  "\")", "ILBO0010", exx.Message);
 
-                           throw new Exception(exx.Message + "", exx);
+                           throw new Exception(exx.Message, exx);
 
                      }
 
@@ -1280,7 +1280,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : PreProcess1()", "ILBO0011", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -1304,7 +1304,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : PreProcess1()", "ILBO0011", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -1328,7 +1328,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : PreProcess1()", "ILBO0011", exx.Message);
 
-                           throw new Exception(exx.Message + "", exx);
+                           throw new Exception(exx.Message, exx);
 
                      }
 
@@ -1352,7 +1352,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : PreProcess2()", "ILBO0012", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -1380,7 +1380,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : PreProcess1()", "ILBO0011", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -1404,7 +1404,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : PreProcess2()", "ILBO0012", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -1428,7 +1428,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : PreProcess2()", "ILBO0012", exx.Message);
 
-                           throw new Exception(exx.Message + "", exx);
+                           throw new Exception(exx.Message, exx);
 
                      }
 
@@ -1452,7 +1452,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : PreProcess3()", "ILBO0013", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -1480,7 +1480,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : PreProcess1()", "ILBO0011", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -1504,7 +1504,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : PreProcess3()", "ILBO0013", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -1528,7 +1528,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : PreProcess3()", "ILBO0013", exx.Message);
 
-                           throw new Exception(exx.Message + "", exx);
+                           throw new Exception(exx.Message, exx);
 
                      }
 
@@ -1556,7 +1556,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : GetContextValue(sContextName = \"" + sContextName +  "\")", "ILBO0014", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -1580,7 +1580,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : GetContextValue(sContextName = \"" + sContextName +  "\")", "ILBO0014", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -1604,7 +1604,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : GetContextValue(sContextName = \"" + sContextName +  "\")", "ILBO0014", exx.Message);
 
-                           throw new Exception(exx.Message + "", exx);
+                           throw new Exception(exx.Message, exx);
 
                      }
 
@@ -1630,7 +1630,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : SetContextValue(sContextName = \"" + sContextName +  "\", sContextValue = " + sContextValue +  ")", "ILBO0015", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -1652,7 +1652,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : SetContextValue(sContextName = \"" + sContextName +  "\", sContextValue = " + sContextValue +  ")", "ILBO0015", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -1674,7 +1674,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : SetContextValue(sContextName = \"" + sContextName +  "\", sContextValue = " + sContextValue +  ")", "ILBO0015", exx.Message);
 
-                           throw new Exception(exx.Message + "", exx);
+                           throw new Exception(exx.Message, exx);
 
                      }
 
@@ -1700,7 +1700,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : GetScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml +  "\")", "ILBO0016", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -1721,7 +1721,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : GetScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml +  "\")", "ILBO0016", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -1742,7 +1742,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : GetScreenData(sTabName = \"" + sTabName +  "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml +  "\")", "ILBO0016", exx.Message);
 
-                           throw new Exception(exx.Message + "", exx);
+                           throw new Exception(exx.Message, exx);
 
                      }
 
@@ -1768,7 +1768,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : GetTaskData(sTabName = \"" + sTabName +  "\", sTaskName = \"" + sTaskName +  "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml +  "\" )", "ILBO0017", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -1790,7 +1790,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : GetTaskData(sTabName = \"" + sTabName +  "\", sTaskName = \"" + sTaskName +  "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml +  "\" )", "ILBO0017", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -1811,7 +1811,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : GetTaskData(sTabName = \"" + sTabName +  "\", sTaskName = \"" + sTaskName +  "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml +  "\" )", "ILBO0017", exx.Message);
 
-                           throw new Exception(exx.Message + "", exx);
+                           throw new Exception(exx.Message, exx);
 
                      }
 
@@ -1838,7 +1838,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : GetDisplayURL(sTabName = \"" + sTabName +  "\")", "ILBO0018", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -1862,7 +1862,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : GetDisplayURL(sTabName = \"" + sTabName +  "\")", "ILBO0018", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -1886,7 +1886,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : GetDisplayURL(sTabName = \"" + sTabName +  "\")", "ILBO0018", exx.Message);
 
-                           throw new Exception(exx.Message + "", exx);
+                           throw new Exception(exx.Message, exx);
 
                      }
 
@@ -1914,7 +1914,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : ExecuteService(sServiceName = \"" + sServiceName +  "\")", "ILBO0019", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -1938,7 +1938,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : ExecuteService(sServiceName = \"" + sServiceName +  "\")", "ILBO0019", ex.Message);
 
-                           throw new Exception(ex.Message + "", ex);
+                           throw new Exception(ex.Message, ex);
 
                      }
 
@@ -1966,7 +1966,7 @@ namespace App.ScreenLogic
 
                            FillMessageObject("cwomntpiroadl : ExecuteService(sServiceName = \"" + sServiceName +  "\")", "ILBO0019", exx.Message);
 
-                           throw new Exception(exx.Message + "", exx);
+                           throw new Exception(exx.Message, exx);
 
                      }
 
